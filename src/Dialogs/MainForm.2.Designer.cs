@@ -1,23 +1,7 @@
 namespace App.Dialogs
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class MainForm : global::System.Windows.Forms.Form
     {
-        [global::System.Runtime.CompilerServices.AccessedThroughProperty("TextBox2")]
-        private global::System.Windows.Forms.TextBox textBox2;
-
-        [global::System.Runtime.CompilerServices.AccessedThroughProperty("Button2")]
-        private global::System.Windows.Forms.Button button2;
-
-        [global::System.Runtime.CompilerServices.AccessedThroughProperty("Label4")]
-        private global::System.Windows.Forms.Label label4;
-
-        [global::System.Runtime.CompilerServices.AccessedThroughProperty("Label1")]
-        private global::System.Windows.Forms.Label label1;
-
-        [global::System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox2")]
-        private global::System.Windows.Forms.PictureBox pictureBox2;
-
         internal virtual global::System.Windows.Forms.TextBox TextBox2
         {
             get
@@ -56,6 +40,50 @@ namespace App.Dialogs
                 {
                     value3.Click += value2;
                 }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.TextBox FirstTextBox
+        {
+            get
+            {
+                return firstTextBox;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                global::System.Windows.Forms.DragEventHandler value2 = HandleDragEnter;
+                global::System.Windows.Forms.DragEventHandler value4 = HandleFileDrop;
+                global::System.Windows.Forms.TextBox value3;
+                value3 = firstTextBox;
+                if (value3 != null)
+                {
+                    value3.DragEnter -= value2;
+                    value3.DragDrop -= value4;
+                }
+
+                firstTextBox = value;
+                value3 = firstTextBox;
+                if (value3 != null)
+                {
+                    value3.DragEnter += value2;
+                    value3.DragDrop += value4;
+                }
+            }
+        }
+
+        internal virtual global::System.Windows.Forms.Label Label2
+        {
+            get
+            {
+                return label2;
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                label2 = value;
             }
         }
 
