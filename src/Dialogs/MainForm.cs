@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -54,5 +56,50 @@ namespace App.Dialogs
         private PictureBox logoBox;
         [AccessedThroughProperty("Label5")]
         private Label label5;
+
+        private void BrowseForFile(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    filePath = dialog.FileName;
+                    TextBox2.Text = filePath;
+                }
+            }
+        }
+
+        private void HandleFormLoad(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(filePath, "", false) == 0)
+            {
+                StatusLabel.Text = "Choose a list file first.";
+                return;
+            }
+            FirstTextBox.Text = File.ReadAllText(filePath);
+            StatusLabel.Text = "Loaded " + Path.GetFileName(filePath);
+        }
+
+        private void ValidateText(object sender, EventArgs e)
+        {
+            // CleanText works on "\r\n" endings and leaves no empty line.
+            string contents = CleanText(string.Join("\r\n", FirstTextBox.Lines));
+            FirstTextBox.Text = contents;
+            string[] lines = contents.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            FirstTotal = lines.Length;
+            SecondTotal = 0;
+            foreach (string line in lines)
+            {
+                if (File.Exists(line))
+                {
+                    SecondTotal++;
+                }
+            }
+        }
+
+        private void HandleRefreshClick(object sender, EventArgs e)
+        {
+            Label5.Text = Conversions.ToString(SecondTotal) + " of " + Conversions.ToString(FirstTotal) + " files found";
+        }
     }
 }
