@@ -54,21 +54,21 @@ namespace App.Dialogs
             set
             {
                 global::System.Windows.Forms.DragEventHandler value2 = HandleDragEnter;
-                global::System.Windows.Forms.DragEventHandler value4 = HandleFileDrop;
-                global::System.Windows.Forms.TextBox value3;
-                value3 = firstTextBox;
-                if (value3 != null)
+                global::System.Windows.Forms.DragEventHandler value3 = HandleFileDrop;
+                global::System.Windows.Forms.TextBox value4;
+                value4 = firstTextBox;
+                if (value4 != null)
                 {
-                    value3.DragEnter -= value2;
-                    value3.DragDrop -= value4;
+                    value4.DragEnter -= value2;
+                    value4.DragDrop -= value3;
                 }
 
                 firstTextBox = value;
-                value3 = firstTextBox;
-                if (value3 != null)
+                value4 = firstTextBox;
+                if (value4 != null)
                 {
-                    value3.DragEnter += value2;
-                    value3.DragDrop += value4;
+                    value4.DragEnter += value2;
+                    value4.DragDrop += value3;
                 }
             }
         }
