@@ -37,12 +37,12 @@ namespace App.Dialogs
         {
             get
             {
-                return this.groupBox1;
+                return this.optionsGroup;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                this.groupBox1 = value;
+                this.optionsGroup = value;
             }
         }
 
@@ -50,12 +50,12 @@ namespace App.Dialogs
         {
             get
             {
-                return this.label3;
+                return this.statusLabel;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                this.label3 = value;
+                this.statusLabel = value;
             }
         }
 
@@ -63,7 +63,7 @@ namespace App.Dialogs
         {
             get
             {
-                return this.logoBox;
+                return this.logo;
             }
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -71,13 +71,13 @@ namespace App.Dialogs
                 // Same swap as RefreshTimer: Click runs ValidateText only on the current
                 // PictureBox.
                 global::System.EventHandler handler = new global::System.EventHandler(this.ValidateText);
-                global::System.Windows.Forms.PictureBox picture = this.logoBox;
+                global::System.Windows.Forms.PictureBox picture = this.logo;
                 if (picture != null)
                 {
                     picture.Click -= handler;
                 }
-                this.logoBox = value;
-                picture = this.logoBox;
+                this.logo = value;
+                picture = this.logo;
                 if (picture != null)
                 {
                     picture.Click += handler;

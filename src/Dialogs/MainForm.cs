@@ -45,15 +45,12 @@ namespace App.Dialogs
         private PictureBox pictureBox2;
         [AccessedThroughProperty("RefreshTimer")]
         private System.Windows.Forms.Timer refreshTimer;
-        [AccessedThroughProperty("GroupBox1")]
-        private GroupBox groupBox1;
-        [AccessedThroughProperty("Label3")]
-        private Label label3;
-        /// <summary>
-        /// The wrapping property is named PictureBox1, not LogoBox.
-        /// </summary>
-        [AccessedThroughProperty("PictureBox1")]
-        private PictureBox logoBox;
+        [AccessedThroughProperty("OptionsGroup")]
+        private GroupBox optionsGroup;
+        [AccessedThroughProperty("StatusLabel")]
+        private Label statusLabel;
+        [AccessedThroughProperty("Logo")]
+        private PictureBox logo;
         [AccessedThroughProperty("Label5")]
         private Label label5;
 
