@@ -171,7 +171,7 @@ namespace App.Dialogs
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HandleFormLoad);
+                EventHandler value2 = new EventHandler(HandleLoadClick);
                 Button button = button1;
                 if (button != null)
                 {

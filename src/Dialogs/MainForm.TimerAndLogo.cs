@@ -15,10 +15,10 @@ namespace App.Dialogs
             {
                 // A new delegate still removes the earlier subscription, because delegates with
                 // the same target and method compare equal.
-                global::System.EventHandler handler = new global::System.EventHandler(this.HandleRefreshClick);
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleRefreshTick);
                 global::System.Windows.Forms.Timer timer = this.refreshTimer;
                 // Detach from the old timer before replacing it, or it keeps firing
-                // HandleRefreshClick. Assigning the same timer detaches then reattaches, leaving
+                // HandleRefreshTick. Assigning the same timer detaches then reattaches, leaving
                 // one subscription; assigning null only detaches.
                 if (timer != null)
                 {

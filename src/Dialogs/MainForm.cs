@@ -66,7 +66,7 @@ namespace App.Dialogs
             }
         }
 
-        private void HandleFormLoad(object sender, EventArgs e)
+        private void HandleLoadClick(object sender, EventArgs e)
         {
             if (Operators.CompareString(filePath, "", false) == 0)
             {
@@ -94,7 +94,7 @@ namespace App.Dialogs
             }
         }
 
-        private void HandleRefreshClick(object sender, EventArgs e)
+        private void HandleRefreshTick(object sender, EventArgs e)
         {
             Label5.Text = Conversions.ToString(SecondTotal) + " of " + Conversions.ToString(FirstTotal) + " files found";
         }
