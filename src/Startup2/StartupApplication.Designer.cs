@@ -11,12 +11,12 @@ namespace App.Startup2
         static internal void Main(string[] args)
         {
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            global::App.MyServices.MyServices2.Application.Run(args);
+            global::App.MyServices.MyProject.Application.Run(args);
         }
         [System.Diagnostics.DebuggerStepThrough()]
         protected override void OnCreateMainForm()
         {
-            this.MainForm = (global::System.Windows.Forms.Form)(global::App.MyServices.MyServices2.Forms.tx);
+            this.MainForm = (global::System.Windows.Forms.Form)(global::App.MyServices.MyProject.Forms.MainForm);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace App.Tests
         [Fact]
         public void DroppedFilesAreAppendedAndOtherDataIsRefused()
         {
-            TextBox box = MyServices2.Forms.tx.FirstTextBox;
+            TextBox box = MyProject.Forms.MainForm.FirstTextBox;
             box.Text = "";
             DragEventArgs files = Drag(new DataObject(DataFormats.FileDrop, new[] { "/a.txt", "/b.txt" }));
             Raise(box, "OnDragEnter", files);
@@ -40,8 +40,8 @@ namespace App.Tests
         [Fact]
         public void LoadWithoutAChosenFileAsksForOne()
         {
-            MyServices2.Forms.tx.Dispose();
-            MainForm form = MyServices2.Forms.tx;
+            MyProject.Forms.MainForm.Dispose();
+            MainForm form = MyProject.Forms.MainForm;
             form.FirstTextBox.Text = "kept";
             Raise(form.Button1, "OnClick", EventArgs.Empty);
             Assert.Equal("Choose a list file first.", form.StatusLabel.Text);
@@ -53,7 +53,7 @@ namespace App.Tests
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, "one\r\ntwo");
-            MainForm form = MyServices2.Forms.tx;
+            MainForm form = MyProject.Forms.MainForm;
             typeof(MainForm).GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, path);
             Raise(form.Button1, "OnClick", EventArgs.Empty);
             Assert.Equal("one\r\ntwo", form.FirstTextBox.Text);
@@ -65,7 +65,7 @@ namespace App.Tests
         public void ValidationCleansTheListAndCountsExistingFiles()
         {
             string path = Path.GetTempFileName();
-            MainForm form = MyServices2.Forms.tx;
+            MainForm form = MyProject.Forms.MainForm;
             form.FirstTextBox.Text = path + "  \n\r\n/no/such/file \n";
             Raise(form.Logo, "OnClick", EventArgs.Empty);
             Assert.Equal(path + "\r\n/no/such/file", form.FirstTextBox.Text);
@@ -82,7 +82,7 @@ namespace App.Tests
         [Fact]
         public void TimerTickShowsTheCounts()
         {
-            MainForm form = MyServices2.Forms.tx;
+            MainForm form = MyProject.Forms.MainForm;
             MainForm.FirstTotal = 3;
             MainForm.SecondTotal = 1;
             Raise(form.RefreshTimer, "OnTick", EventArgs.Empty);
@@ -92,7 +92,7 @@ namespace App.Tests
         [Fact]
         public void CleanTextDropsTrailingSpacesAndBlankLines()
         {
-            MainForm form = MyServices2.Forms.tx;
+            MainForm form = MyProject.Forms.MainForm;
             Assert.Equal("a\r\nb", form.CleanText("a  \r\nb "));
             Assert.Equal("a\r\nb", form.CleanText("\r\na\r\n\r\n\r\nb\r\n"));
             Assert.Equal("", form.CleanText(""));

@@ -1,6 +1,6 @@
 namespace App.MyServices
 {
-    internal static class MyServices2
+    internal static class MyProject
     {
         private static global::App.Startup2.StartupApplication application;
 
@@ -22,7 +22,7 @@ namespace App.MyServices
             private static global::App.Dialogs.MainForm mainForm;
 
             // The default MainForm, made on first use and made anew once the earlier one is disposed.
-            internal static global::App.Dialogs.MainForm tx
+            internal static global::App.Dialogs.MainForm MainForm
             {
                 get
                 {
