@@ -16,7 +16,7 @@ namespace App.Startup2
         [System.Diagnostics.DebuggerStepThrough()]
         protected override void OnCreateMainForm()
         {
-            this.MainForm = (global::System.Windows.Forms.Form)(global::App.MyServices.MyProject.Forms.MainForm);
+            this.MainForm = global::App.MyServices.MyProject.Forms.MainForm;
         }
     }
 }
