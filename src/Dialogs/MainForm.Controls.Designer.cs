@@ -26,19 +26,19 @@ namespace App.Dialogs
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = BrowseForFile;
-                global::System.Windows.Forms.Button value3;
-                value3 = button2;
-                if (value3 != null)
+                global::System.EventHandler handler = BrowseForFile;
+                global::System.Windows.Forms.Button button;
+                button = button2;
+                if (button != null)
                 {
-                    value3.Click -= value2;
+                    button.Click -= handler;
                 }
 
                 button2 = value;
-                value3 = button2;
-                if (value3 != null)
+                button = button2;
+                if (button != null)
                 {
-                    value3.Click += value2;
+                    button.Click += handler;
                 }
             }
         }
@@ -53,22 +53,22 @@ namespace App.Dialogs
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.Windows.Forms.DragEventHandler value2 = HandleDragEnter;
-                global::System.Windows.Forms.DragEventHandler value3 = HandleFileDrop;
-                global::System.Windows.Forms.TextBox value4;
-                value4 = firstTextBox;
-                if (value4 != null)
+                global::System.Windows.Forms.DragEventHandler enterHandler = HandleDragEnter;
+                global::System.Windows.Forms.DragEventHandler dropHandler = HandleFileDrop;
+                global::System.Windows.Forms.TextBox textBox;
+                textBox = firstTextBox;
+                if (textBox != null)
                 {
-                    value4.DragEnter -= value2;
-                    value4.DragDrop -= value3;
+                    textBox.DragEnter -= enterHandler;
+                    textBox.DragDrop -= dropHandler;
                 }
 
                 firstTextBox = value;
-                value4 = firstTextBox;
-                if (value4 != null)
+                textBox = firstTextBox;
+                if (textBox != null)
                 {
-                    value4.DragEnter += value2;
-                    value4.DragDrop += value3;
+                    textBox.DragEnter += enterHandler;
+                    textBox.DragDrop += dropHandler;
                 }
             }
         }

@@ -171,17 +171,17 @@ namespace App.Dialogs
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(HandleLoadClick);
+                EventHandler handler = new EventHandler(HandleLoadClick);
                 Button button = button1;
                 if (button != null)
                 {
-                    button.Click -= value2;
+                    button.Click -= handler;
                 }
                 button1 = value;
                 button = button1;
                 if (button != null)
                 {
-                    button.Click += value2;
+                    button.Click += handler;
                 }
             }
         }
