@@ -43,11 +43,11 @@ namespace App.Dialogs
             }
         }
 
-        internal virtual global::System.Windows.Forms.TextBox FirstTextBox
+        internal virtual global::System.Windows.Forms.TextBox FileListTextBox
         {
             get
             {
-                return firstTextBox;
+                return fileListTextBox;
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -56,15 +56,15 @@ namespace App.Dialogs
                 global::System.Windows.Forms.DragEventHandler enterHandler = HandleDragEnter;
                 global::System.Windows.Forms.DragEventHandler dropHandler = HandleFileDrop;
                 global::System.Windows.Forms.TextBox textBox;
-                textBox = firstTextBox;
+                textBox = fileListTextBox;
                 if (textBox != null)
                 {
                     textBox.DragEnter -= enterHandler;
                     textBox.DragDrop -= dropHandler;
                 }
 
-                firstTextBox = value;
-                textBox = firstTextBox;
+                fileListTextBox = value;
+                textBox = fileListTextBox;
                 if (textBox != null)
                 {
                     textBox.DragEnter += enterHandler;

@@ -32,7 +32,7 @@ namespace App.Dialogs
         {
             this.components = new System.ComponentModel.Container();
             this.Button1 = new Button();
-            this.FirstTextBox = new TextBox();
+            this.FileListTextBox = new TextBox();
             this.Label2 = new Label();
             this.TextBox2 = new TextBox();
             this.Button2 = new Button();
@@ -56,14 +56,14 @@ namespace App.Dialogs
             this.Label1.Name = "Label1";
             this.Label1.Text = "Files:";
             //
-            // FirstTextBox
+            // FileListTextBox
             //
-            this.FirstTextBox.AllowDrop = true;
-            this.FirstTextBox.Location = new System.Drawing.Point(12, 27);
-            this.FirstTextBox.Multiline = true;
-            this.FirstTextBox.Name = "FirstTextBox";
-            this.FirstTextBox.ScrollBars = ScrollBars.Vertical;
-            this.FirstTextBox.Size = new System.Drawing.Size(436, 150);
+            this.FileListTextBox.AllowDrop = true;
+            this.FileListTextBox.Location = new System.Drawing.Point(12, 27);
+            this.FileListTextBox.Multiline = true;
+            this.FileListTextBox.Name = "FileListTextBox";
+            this.FileListTextBox.ScrollBars = ScrollBars.Vertical;
+            this.FileListTextBox.Size = new System.Drawing.Size(436, 150);
             //
             // OptionsGroup
             //
@@ -145,7 +145,7 @@ namespace App.Dialogs
             //
             this.ClientSize = new System.Drawing.Size(460, 378);
             this.Controls.Add(this.Label1);
-            this.Controls.Add(this.FirstTextBox);
+            this.Controls.Add(this.FileListTextBox);
             this.Controls.Add(this.OptionsGroup);
             this.Controls.Add(this.Logo);
             this.Controls.Add(this.Label2);

@@ -10,7 +10,7 @@ namespace App.Dialogs
             string[] fileList = (string[])e.Data.GetData(DataFormats.FileDrop);
             foreach (string filename in fileList)
             {
-                FirstTextBox.AppendText(filename + "\r\n");
+                FileListTextBox.AppendText(filename + "\r\n");
             }
         }
 

@@ -15,8 +15,8 @@ namespace App.Dialogs
         /// outlive any one window.
         /// </summary>
         public static int SeedOne;
-        public static int FirstTotal;
-        public static int SecondTotal;
+        public static int ListedTotal;
+        public static int FoundTotal;
         public static int SeedFour;
         private string filePath;
         private IContainer components;
@@ -26,8 +26,8 @@ namespace App.Dialogs
         /// </summary>
         [AccessedThroughProperty("Button1")]
         private Button button1;
-        [AccessedThroughProperty("FirstTextBox")]
-        private TextBox firstTextBox;
+        [AccessedThroughProperty("FileListTextBox")]
+        private TextBox fileListTextBox;
         [AccessedThroughProperty("Label2")]
         private Label label2;
         [AccessedThroughProperty("TextBox2")]
@@ -70,30 +70,30 @@ namespace App.Dialogs
                 StatusLabel.Text = "Choose a list file first.";
                 return;
             }
-            FirstTextBox.Text = File.ReadAllText(filePath);
+            FileListTextBox.Text = File.ReadAllText(filePath);
             StatusLabel.Text = "Loaded " + Path.GetFileName(filePath);
         }
 
         private void ValidateText(object sender, EventArgs e)
         {
             // CleanText works on "\r\n" endings and leaves no empty line.
-            string contents = CleanText(string.Join("\r\n", FirstTextBox.Lines));
-            FirstTextBox.Text = contents;
+            string contents = CleanText(string.Join("\r\n", FileListTextBox.Lines));
+            FileListTextBox.Text = contents;
             string[] lines = contents.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            FirstTotal = lines.Length;
-            SecondTotal = 0;
+            ListedTotal = lines.Length;
+            FoundTotal = 0;
             foreach (string line in lines)
             {
                 if (File.Exists(line))
                 {
-                    SecondTotal++;
+                    FoundTotal++;
                 }
             }
         }
 
         private void HandleRefreshTick(object sender, EventArgs e)
         {
-            Label5.Text = Conversions.ToString(SecondTotal) + " of " + Conversions.ToString(FirstTotal) + " files found";
+            Label5.Text = Conversions.ToString(FoundTotal) + " of " + Conversions.ToString(ListedTotal) + " files found";
         }
     }
 }

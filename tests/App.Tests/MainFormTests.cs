@@ -24,7 +24,7 @@ namespace App.Tests
         [Fact]
         public void DroppedFilesAreAppendedAndOtherDataIsRefused()
         {
-            TextBox box = MyProject.Forms.MainForm.FirstTextBox;
+            TextBox box = MyProject.Forms.MainForm.FileListTextBox;
             box.Text = "";
             DragEventArgs files = Drag(new DataObject(DataFormats.FileDrop, new[] { "/a.txt", "/b.txt" }));
             Raise(box, "OnDragEnter", files);
@@ -42,10 +42,10 @@ namespace App.Tests
         {
             MyProject.Forms.MainForm.Dispose();
             MainForm form = MyProject.Forms.MainForm;
-            form.FirstTextBox.Text = "kept";
+            form.FileListTextBox.Text = "kept";
             Raise(form.Button1, "OnClick", EventArgs.Empty);
             Assert.Equal("Choose a list file first.", form.StatusLabel.Text);
-            Assert.Equal("kept", form.FirstTextBox.Text);
+            Assert.Equal("kept", form.FileListTextBox.Text);
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace App.Tests
             MainForm form = MyProject.Forms.MainForm;
             typeof(MainForm).GetField("filePath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, path);
             Raise(form.Button1, "OnClick", EventArgs.Empty);
-            Assert.Equal("one\r\ntwo", form.FirstTextBox.Text);
+            Assert.Equal("one\r\ntwo", form.FileListTextBox.Text);
             Assert.Equal("Loaded " + Path.GetFileName(path), form.StatusLabel.Text);
             File.Delete(path);
         }
@@ -66,16 +66,16 @@ namespace App.Tests
         {
             string path = Path.GetTempFileName();
             MainForm form = MyProject.Forms.MainForm;
-            form.FirstTextBox.Text = path + "  \n\r\n/no/such/file \n";
+            form.FileListTextBox.Text = path + "  \n\r\n/no/such/file \n";
             Raise(form.Logo, "OnClick", EventArgs.Empty);
-            Assert.Equal(path + "\r\n/no/such/file", form.FirstTextBox.Text);
-            Assert.Equal(2, MainForm.FirstTotal);
-            Assert.Equal(1, MainForm.SecondTotal);
+            Assert.Equal(path + "\r\n/no/such/file", form.FileListTextBox.Text);
+            Assert.Equal(2, MainForm.ListedTotal);
+            Assert.Equal(1, MainForm.FoundTotal);
 
-            form.FirstTextBox.Text = " \r\n";
+            form.FileListTextBox.Text = " \r\n";
             Raise(form.Logo, "OnClick", EventArgs.Empty);
-            Assert.Equal("", form.FirstTextBox.Text);
-            Assert.Equal(0, MainForm.FirstTotal);
+            Assert.Equal("", form.FileListTextBox.Text);
+            Assert.Equal(0, MainForm.ListedTotal);
             File.Delete(path);
         }
 
@@ -83,8 +83,8 @@ namespace App.Tests
         public void TimerTickShowsTheCounts()
         {
             MainForm form = MyProject.Forms.MainForm;
-            MainForm.FirstTotal = 3;
-            MainForm.SecondTotal = 1;
+            MainForm.ListedTotal = 3;
+            MainForm.FoundTotal = 1;
             Raise(form.RefreshTimer, "OnTick", EventArgs.Empty);
             Assert.Equal("1 of 3 files found", form.Label5.Text);
         }
